@@ -644,7 +644,7 @@ CREATE TABLE `dbo`.`T_Member` (
   `Member_TCKN` VARCHAR(50) NOT NULL,
   `Member_Name` VARCHAR(50) NOT NULL,
   `Member_Surname` VARCHAR(50) NOT NULL,
-  `Member_Fullname` VARCHAR(101) NOT NULL,
+  `Member_Fullname` VARCHAR(101) AS (CONCAT(`Member_Name`, ' ', `Member_Surname`)),
   `Member_Phone` VARCHAR(50) NOT NULL,
   `Member_Email` VARCHAR(50) NOT NULL,
   `Member_Password` VARCHAR(50) NOT NULL,

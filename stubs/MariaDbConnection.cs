@@ -115,7 +115,8 @@ namespace MelveRel.Stubs
 			var top = Regex.Match(sql, @"^SELECT TOP \(([^)]+)\) ");
 			if (top.Success)
 				sql = "SELECT " + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
-			sql = sql.Replace("CONVERT(Int,SCOPE_IDENTITY())", "LAST_INSERT_ID()");
+			sql = sql.Replace("CONVERT(Int,SCOPE_IDENTITY())", "LAST_INSERT_ID()").Replace("SCOPE_IDENTITY()", "LAST_INSERT_ID()")
+				.Replace("@@ROWCOUNT", "ROW_COUNT()");
 			sql = Regex.Replace(sql, @"\r?\n\r?\nSELECT ", ";\nSELECT ");
 			return sql.Replace(" DEFAULT VALUES", " () VALUES ()");
 		}
