@@ -4,7 +4,7 @@
 set -e
 cd "$(dirname "$0")/.."
 bash scripts/setup.sh
-dotnet build example -v q -nologo -clp:NoSummary
+dotnet build example -v q -nologo >/tmp/example-build.log || { cat /tmp/example-build.log; exit 1; }
 url_file=$(mktemp)
 mono stubs/bin/Debug/net48/MelveRel.Stubs.exe 0 example-key 3600 >"$url_file" &
 stub=$!
