@@ -95,6 +95,23 @@ public class GateApiServiceTests
 		}
 	}
 
+	[Fact]
+	public void ATokenTheRestartedServerRefusesIsDroppedAndTheRetryLogsInAgain()
+	{
+		using (var run = new Run(Key))
+		{
+			run.Service.QueueKrmd1LicenseActivation("Y1", "yeniden-a");
+			Assert.True(SpinWait.SpinUntil(() => run.Count(run.Successes, s => true) == 1, TimeSpan.FromSeconds(30)));
+			run.Stub.Dispose();
+			using (var restarted = new GateApiStub(new Uri(run.Stub.Url).Port, Key, 3600))
+			{
+				run.Service.QueueKrmd1LicenseActivation("Y2", "yeniden-b");
+				Assert.True(SpinWait.SpinUntil(() => run.Count(run.Successes, s => true) == 2, TimeSpan.FromSeconds(30)));
+				Assert.Equal(new[] { "yeniden-b" }, restarted.LicensedUsers);
+			}
+		}
+	}
+
 	[Theory]
 	[InlineData(3600, 1)]
 	[InlineData(300, 2)]

@@ -304,7 +304,10 @@ namespace MelveRel.ServerViews
                     if (!resp.IsSuccessStatusCode)
                     {
                         // Any non-2xx HTTP status becomes a failed result whose ErrorCode is the
-                        // status code, so it goes through the normal retry path.
+                        // status code, so it goes through the normal retry path. A 401 also drops
+                        // the token, so the retry logs in again.
+                        if (resp.StatusCode == System.Net.HttpStatusCode.Unauthorized)
+                            _accessToken = null;
                         return new LicenseActivationResult
                         {
                             IsSuccess = false,
