@@ -13,9 +13,16 @@ namespace MelveRel
 
 		public static void logyaz(string mesaj)
 		{
+			// Callers log from their own catch blocks, so a line that cannot be written is dropped
+			// rather than thrown.
 			lock (logLock)
 			{
-				File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log.txt"), $"[{DateTime.Now:yyyy-MM-dd HH:mm:ss}] {mesaj}{Environment.NewLine}");
+				try
+				{
+					File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log.txt"), $"[{DateTime.Now:yyyy-MM-dd HH:mm:ss}] {mesaj}{Environment.NewLine}");
+				}
+				catch (IOException) { }
+				catch (UnauthorizedAccessException) { }
 			}
 		}
 

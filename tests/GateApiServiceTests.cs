@@ -112,6 +112,26 @@ public class GateApiServiceTests
 		}
 	}
 
+	[Fact]
+	public void ALogThatCannotBeWrittenStopsNeitherTheCallerNorTheQueue()
+	{
+		var log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log.txt");
+		File.Delete(log);
+		Directory.CreateDirectory(log);
+		try
+		{
+			using (var run = new Run(Key))
+			{
+				run.Service.QueueKrmd1LicenseActivation("L1", "logsuz");
+				Assert.True(SpinWait.SpinUntil(() => run.Count(run.Successes, s => true) == 1, TimeSpan.FromSeconds(30)));
+			}
+		}
+		finally
+		{
+			Directory.Delete(log);
+		}
+	}
+
 	[Theory]
 	[InlineData(3600, 1)]
 	[InlineData(300, 2)]
