@@ -12,7 +12,7 @@ public class DataJobTests
 {
 	static readonly DateTime When = new DateTime(2026, 3, 4, 5, 6, 7);
 
-	static crmGALSARODataContext Crm() => new crmGALSARODataContext(new MariaDbConnection());
+	internal static crmGALSARODataContext Crm() => new crmGALSARODataContext(new MariaDbConnection());
 
 	[Fact]
 	public void Employees()

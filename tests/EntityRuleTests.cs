@@ -12,7 +12,7 @@ using Xunit;
 /// </summary>
 public class EntityRuleTests
 {
-	static crmGALSARODataContext Crm() => new crmGALSARODataContext(new MariaDbConnection());
+	static crmGALSARODataContext Crm() => DataJobTests.Crm();
 
 	[Fact]
 	public void AddingToAChildSetSetsTheForeignKeyAndRemovingClearsIt()
