@@ -31,7 +31,7 @@ namespace MelveRel.ServerViews
             _logAction = logAction ?? throw new ArgumentNullException(nameof(logAction));
             // A null callback becomes a no-op, so the success path can call it without a null
             // check.
-            _onSuccess = onSuccess ?? ((domainName, userName) => { });
+            _onSuccess = onSuccess ?? ((musteriNo, userName) => { });
             // The failure file sits in the application's base directory and is only ever appended
             // to.
             _failedLicensesLogPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HataliKRMD1Lisanslari.txt");
